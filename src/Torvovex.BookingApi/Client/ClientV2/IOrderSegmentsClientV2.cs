@@ -14,7 +14,7 @@ namespace Torvovex.BookingApi.ClientV2
         /// (bookingId)</param>
         /// <returns>A result object with booking order segment returned</returns>
         /// <exception cref="BookingApiException">A server side error occurred.</exception>
-        System.Threading.Tasks.Task<Torvovex.BookingApi.ClientV2.OrderSegmentGetModelResponseModel> GetOrderSegmentAsync(long bookingOrderId, long id, string bookingId, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<Torvovex.BookingApi.Client.OrderSegmentGetModelResponseModel> GetOrderSegmentAsync(long bookingOrderId, long id, string bookingId, System.Threading.CancellationToken cancellationToken = default);
         /// <summary>
         /// Updates order and returns the updated order
         /// (orderSegments.UpdateOrderSegment)
@@ -23,7 +23,7 @@ namespace Torvovex.BookingApi.ClientV2
         /// <param name="id">Unique identifier of a segment</param>
         /// <returns>A result object with booking order segment returned</returns>
         /// <exception cref="BookingApiException">A server side error occurred.</exception>
-        System.Threading.Tasks.Task<Torvovex.BookingApi.ClientV2.OrderSegmentGetModelResponseModel> UpdateOrderSegmentAsync(long bookingId, long bookingOrderId, long id, Torvovex.BookingApi.ClientV2.OrderSegmentUpdateModel body = default, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<Torvovex.BookingApi.Client.OrderSegmentGetModelResponseModel> UpdateOrderSegmentAsync(long bookingId, long bookingOrderId, long id, Torvovex.BookingApi.ClientV2.OrderSegmentUpdateModel body = default, System.Threading.CancellationToken cancellationToken = default);
         /// <summary>
         /// Deletes a booking order segment by its Id
         /// (orderSegments.DeleteOrderSegment)
@@ -41,7 +41,7 @@ namespace Torvovex.BookingApi.ClientV2
         /// <param name="bookingId">Unique identifier, generated for each MOS.Booking instance</param>
         /// <returns>A result object with booking order segments returned</returns>
         /// <exception cref="BookingApiException">A server side error occurred.</exception>
-        System.Threading.Tasks.Task<Torvovex.BookingApi.ClientV2.OrderSegmentGetModelListResponseModel> GetOrderSegmentsAsync(long bookingOrderId, string bookingId, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<Torvovex.BookingApi.Client.OrderSegmentGetModelListResponseModel> GetOrderSegmentsAsync(long bookingOrderId, string bookingId, System.Threading.CancellationToken cancellationToken = default);
         /// <summary>
         /// Adds an order segment and returns the created order segment
         /// (orderSegments.AddOrderSegment)
@@ -49,6 +49,6 @@ namespace Torvovex.BookingApi.ClientV2
         /// <param name="bookingId">Unique identifier, generated for each MOS.Booking instance</param>
         /// <returns>A result object with booking order segment returned</returns>
         /// <exception cref="BookingApiException">A server side error occurred.</exception>
-        System.Threading.Tasks.Task<Torvovex.BookingApi.ClientV2.OrderSegmentGetModelResponseModel> AddOrderSegmentAsync(long bookingId, long bookingOrderId, Torvovex.BookingApi.ClientV2.OrderSegmentCreateModel body = default, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<Torvovex.BookingApi.Client.OrderSegmentGetModelResponseModel> AddOrderSegmentAsync(long bookingId, long bookingOrderId, Torvovex.BookingApi.ClientV2.OrderSegmentCreateModel body = default, System.Threading.CancellationToken cancellationToken = default);
     }
 }

@@ -1,0 +1,43 @@
+// The stand-in of the Booking API server: the routes of both versions, `{v}` being v1 or v2.
+using Torvovex.BookingApi.ClientV2;
+using static BookingApiServer.Server;
+using static BookingApiServer.Store;
+
+namespace BookingApiServer
+{
+    public static class Routes
+    {
+        public static void Map(WebApplication app, Store store)
+        {
+            MapItems<LabelCreateModel, LabelUpdateModel, LabelGetModel>(app, "api/v2/labels", "label", store, store.Labels,
+                (request, label) => In(request.Longs("ids"), label.Id) && In(request.Longs("brandIds"), label.BrandId)
+                    && (request.Text("text") is not { } text || label.Text?.Contains(text, StringComparison.OrdinalIgnoreCase) == true));
+            MapItems<CampaignCreateModel, CampaignUpdateModel, CampaignGetModel>(app, "api/v2/campaigns", "campaign", store, store.Campaigns,
+                (request, campaign) => In(request.Longs("brandIds"), campaign.BrandId) && In(request.Longs("marketingMediaIds"), campaign.MarketingMediaId)
+                    && In(request.Longs("ids"), campaign.Id));
+        }
+
+        /// <summary>Get, update, delete, list and add for a kind that stands alone.</summary>
+        private static void MapItems<TCreate, TUpdate, TGet>(WebApplication app, string route, string what, Store store, Dictionary<long, TGet> items, Func<HttpRequest, TGet, bool> filter)
+            where TCreate : class where TUpdate : class
+        {
+            app.MapGet(route + "/{id}", (long id) => Ok(Find(items, id, what)));
+            app.MapPut(route + "/{id}", async (long id, HttpRequest request) =>
+            {
+                var item = Find(items, id, what);
+                Merge(await Body<TUpdate>(request), item);
+                return Ok(item);
+            });
+            app.MapDelete(route + "/{id}", (long id) => items.Remove(id) ? Results.NoContent() : throw NotFound(what, id));
+            app.MapGet(route, (HttpRequest request) => Ok(items.Values.Where(item => filter(request, item)).ToList()));
+            app.MapPost(route, async (HttpRequest request) =>
+            {
+                var item = Copy<TGet>(await Body<TCreate>(request));
+                var id = store.NextId(what);
+                typeof(TGet).GetProperty("Id").SetValue(item, id);
+                items[id] = item;
+                return Ok(item);
+            });
+        }
+    }
+}

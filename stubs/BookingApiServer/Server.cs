@@ -1,0 +1,91 @@
+// The stand-in of the Booking API server: builds the application, its store and its routes.
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+
+namespace BookingApiServer
+{
+    /// <summary>An answer other than 200 or 204, with the status it carries.</summary>
+    public sealed class HttpError(int status, string message) : Exception(message)
+    {
+        public int Status => status;
+    }
+
+    public static class Server
+    {
+        public static WebApplication Create(string[] args)
+        {
+            var builder = WebApplication.CreateBuilder(args);
+            var app = builder.Build();
+            var gate = new SemaphoreSlim(1);
+            app.Use(async (context, next) =>
+            {
+                await gate.WaitAsync();
+                try
+                {
+                    await next();
+                }
+                catch (HttpError error)
+                {
+                    context.Response.StatusCode = error.Status;
+                    await context.Response.WriteAsync(error.Message);
+                }
+                finally
+                {
+                    gate.Release();
+                }
+            });
+            Routes.Map(app, new Store());
+            return app;
+        }
+
+        public static IResult Ok(object data) => Results.Text(JsonConvert.SerializeObject(new { data }), "application/json");
+
+        public static HttpError NotFound(string what, long? id) => new(404, $"No {what} with id {id}.");
+
+        /// <summary>Reads a JSON body into its model and checks the model's attributes; 400 when they fail.</summary>
+        public static async Task<T> Body<T>(HttpRequest request, bool optional = false) where T : class
+        {
+            var text = await new StreamReader(request.Body).ReadToEndAsync();
+            T model;
+            try
+            {
+                model = JsonConvert.DeserializeObject<T>(text);
+            }
+            catch (JsonException error)
+            {
+                throw new HttpError(400, error.Message);
+            }
+            if (model == null)
+                return optional ? null : throw new HttpError(400, "A body is required.");
+            var errors = new List<ValidationResult>();
+            if (!Validator.TryValidateObject(model, new ValidationContext(model), errors, true))
+                throw new HttpError(400, string.Join(" ", errors.Select(e => e.ErrorMessage)));
+            return model;
+        }
+
+        public static long[] Longs(this HttpRequest request, string name) => request.Query[name].Select(long.Parse).ToArray();
+
+        public static long? Long(this HttpRequest request, string name) => request.Query[name].Count > 0 ? long.Parse(request.Query[name][0]) : null;
+
+        public static string Text(this HttpRequest request, string name) => request.Query[name].FirstOrDefault();
+
+        public static bool Flag(this HttpRequest request, string name) => request.Query[name] == "true";
+
+        /// <summary>True when no id is asked for, or the value is one of them.</summary>
+        public static bool In(long[] wanted, long? value) => wanted.Length == 0 || value.HasValue && wanted.Contains(value.Value);
+
+        public static T Copy<T>(object value) => JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(value));
+
+        /// <summary>Copies the values that an update carries (its non-null properties) onto the stored item.</summary>
+        public static void Merge(object update, object target, params string[] skip)
+        {
+            foreach (var property in update.GetType().GetProperties().Where(p => !skip.Contains(p.Name)))
+            {
+                var value = property.GetValue(update);
+                var into = target.GetType().GetProperties().FirstOrDefault(p => p.Name == property.Name && p.PropertyType.IsAssignableFrom(property.PropertyType));
+                if (value != null && into != null)
+                    into.SetValue(target, value);
+            }
+        }
+    }
+}
