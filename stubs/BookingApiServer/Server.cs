@@ -1,5 +1,7 @@
 // The stand-in of the Booking API server: builds the application, its store and its routes.
 using System.ComponentModel.DataAnnotations;
+using System.Globalization;
+using Microsoft.Extensions.Primitives;
 using Newtonsoft.Json;
 
 namespace BookingApiServer
@@ -70,6 +72,18 @@ namespace BookingApiServer
         public static string Text(this HttpRequest request, string name) => request.Query[name].FirstOrDefault();
 
         public static bool Flag(this HttpRequest request, string name) => request.Query[name] == "true";
+
+        public static DateTime? Date(this HttpRequest request, string name) =>
+            request.Text(name) is { } text ? DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal) : null;
+
+        public static bool InRange(DateTime? value, DateTime? from, DateTime? to) => (from == null || value >= from) && (to == null || value <= to);
+
+        /// <summary>True when no text is asked for, or the value is one of them (case aside).</summary>
+        public static bool Is(StringValues wanted, string value) => wanted.Count == 0 || wanted.Contains(value, StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>The page that pageNumber (from 1) and pageSize name; all of them without a pageSize.</summary>
+        public static IEnumerable<T> Page<T>(this HttpRequest request, IEnumerable<T> items) =>
+            request.Long("pageSize") is { } size ? items.Skip((int)(((request.Long("pageNumber") ?? 1) - 1) * size)).Take((int)size) : items;
 
         /// <summary>True when no id is asked for, or the value is one of them.</summary>
         public static bool In(long[] wanted, long? value) => wanted.Length == 0 || value.HasValue && wanted.Contains(value.Value);

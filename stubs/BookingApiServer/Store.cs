@@ -1,4 +1,5 @@
 // The stand-in of the Booking API server: the in-memory store behind both versions.
+using Torvovex.BookingApi;
 using Torvovex.BookingApi.ClientV2;
 using static BookingApiServer.Server;
 
@@ -6,15 +7,81 @@ namespace BookingApiServer
 {
     public sealed class Store
     {
+        /// <summary>The seeded statuses and transitions: status transition N joins status N and transition N.</summary>
+        public static readonly string[] Statuses = ["Pending", "Confirmed", "Cancelled"], Transitions = ["Book", "Confirm", "Cancel"];
+
         private readonly Dictionary<string, long> _lastIds = new();
 
         public readonly Dictionary<long, LabelGetModel> Labels = new();
         public readonly Dictionary<long, CampaignGetModel> Campaigns = new();
+        public readonly Dictionary<long, BookingGetModel> Bookings = new();
+        public readonly Dictionary<long, OrderGetModel> Orders = new();
+        public readonly Dictionary<long, TransitionChangeReasonGetModel> Reasons = new();
+        public readonly List<OrderHistoryGetModel> History = new();
 
         /// <summary>Ids count from 1 for each kind.</summary>
         public long NextId(string kind) => _lastIds[kind] = _lastIds.GetValueOrDefault(kind) + 1;
 
         public static T Find<T>(Dictionary<long, T> items, long? id, string what) =>
             id.HasValue && items.TryGetValue(id.Value, out var item) ? item : throw NotFound(what, id);
+
+        public OrderGetModel FindOrder(long bookingId, long? id) =>
+            id.HasValue && Orders.TryGetValue(id.Value, out var order) && order.BookingId == bookingId ? order : throw NotFound("order", id);
+
+        public long? CheckReason(long? reasonId) => reasonId == null || Reasons.ContainsKey(reasonId.Value) ? reasonId : throw NotFound("order transition change reason", reasonId);
+
+        public void CheckBooking(BookingCreateModel booking)
+        {
+            foreach (var labelId in booking.LabelIds ?? [])
+                Find(Labels, labelId, "label");
+            if (booking.CampaignId != null)
+                Find(Campaigns, booking.CampaignId, "campaign");
+        }
+
+        public static void SetStatus(OrderGetModel order, long statusTransitionId)
+        {
+            if (statusTransitionId is < 1 or > 3)
+                throw NotFound("order status transition", statusTransitionId);
+            order.StatusTransitionId = order.StatusId = order.TransitionId = statusTransitionId;
+        }
+
+        public void AddHistory(OrderGetModel order, string process, long? reasonId = null) =>
+            History.Add(new OrderHistoryGetModel
+            {
+                Id = NextId("history"), CreatedDate = DateTime.UtcNow, BookingId = order.BookingId, BookingOrderId = order.Id, PackageId = order.PackageId,
+                StatusTransitionId = order.StatusTransitionId, Process = process, TransitionChangeReason = reasonId == null ? null : Reasons[reasonId.Value],
+            });
+
+        /// <summary>Moves the order to status 3 with the reason, and records it.</summary>
+        public void Cancel(OrderGetModel order, long? reasonId, string process)
+        {
+            SetStatus(order, 3);
+            order.CancellationReasonId = reasonId;
+            order.CancellationDate = order.ModifiedDate = DateTime.UtcNow;
+            AddHistory(order, process, reasonId);
+        }
+
+        public void RemoveOrder(long id) => Orders.Remove(id);
+
+        /// <summary>A copy of the order with what the request's include flags ask for.</summary>
+        public OrderGetModel Render(OrderGetModel order, HttpRequest request)
+        {
+            var copy = Copy<OrderGetModel>(order);
+            if (!request.Flag("includeParticipants")) copy.Participants = null;
+            if (!request.Flag("includeSegments")) copy.Segments = null;
+            if (!request.Flag("includeHotelRooms")) copy.HotelRooms = null;
+            if (!request.Flag("includeExtraOptions")) copy.ExtraOptions = null;
+            if (!request.Flag("includeFlightTaxes")) copy.FlightTaxes = null;
+            if (!request.Flag("includeOrderContactInfo")) copy.OrderContactInfo = null;
+            copy.History = request.Flag("includeHistory") ? History.Where(entry => entry.BookingOrderId == order.Id).ToList() : null;
+            return copy;
+        }
+
+        public BookingGetModel Render(BookingGetModel booking, HttpRequest request)
+        {
+            var copy = Copy<BookingGetModel>(booking);
+            copy.IsPackage = false;
+            return copy;
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace Torvovex.BookingApi.Client.Tests
         public async Task Labels_are_added_filtered_read_updated_and_deleted()
         {
             await using var server = await StandIn.StartAsync();
-            var labels = new LabelsClientV2(server.Url, server.Http);
+            var labels = server.Client<LabelsClientV2>();
 
             var vip = (await labels.AddLabelAsync(new LabelCreateModel { Text = "VIP", BrandId = 7 })).Data;
             await labels.AddLabelAsync(new LabelCreateModel { Text = "Group", BrandId = 8 });
@@ -28,7 +28,7 @@ namespace Torvovex.BookingApi.Client.Tests
         public async Task Campaigns_are_added_filtered_read_updated_and_deleted()
         {
             await using var server = await StandIn.StartAsync();
-            var campaigns = new CampaignsClientV2(server.Url, server.Http);
+            var campaigns = server.Client<CampaignsClientV2>();
 
             var spring = (await campaigns.AddCampaignAsync(new CampaignCreateModel { Name = "Spring", BrandId = 1, MarketingMediaId = 3 })).Data;
             var autumn = (await campaigns.AddCampaignAsync(new CampaignCreateModel { Name = "Autumn", BrandId = 1, MarketingMediaId = 4 })).Data;
@@ -48,7 +48,7 @@ namespace Torvovex.BookingApi.Client.Tests
         public async Task An_unknown_id_reaches_the_caller_as_a_404()
         {
             await using var server = await StandIn.StartAsync();
-            var labels = new LabelsClientV2(server.Url, server.Http);
+            var labels = server.Client<LabelsClientV2>();
 
             var error = await Assert.ThrowsAsync<BookingApiException>(() => labels.GetLabelAsync(42));
             Assert.Equal(404, error.StatusCode);

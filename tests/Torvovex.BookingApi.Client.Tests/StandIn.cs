@@ -17,6 +17,13 @@ namespace Torvovex.BookingApi.Client.Tests
 
         public HttpClient Http { get; } = new();
 
+        /// <summary>A client class of the library, made as a caller makes it.</summary>
+        public T Client<T>() => (T)Activator.CreateInstance(typeof(T), Url, Http);
+
+        /// <summary>Adds a booking through BookingsClientV2 and answers its id.</summary>
+        public async Task<long> AddBookingAsync() =>
+            (await Client<ClientV2.BookingsClientV2>().AddBookingAsync(new ClientV2.BookingCreateModel { BrandId = 1 })).Data.Id.Value;
+
         public static async Task<StandIn> StartAsync()
         {
             var app = BookingApiServer.Server.Create(["--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default", "Warning"]);
