@@ -19,6 +19,8 @@ namespace BookingApiServer
                 var update = await Body<OrderUpdateModel>(request);
                 SetStatus(order, update.StatusTransitionId ?? order.StatusTransitionId.Value);
                 Merge(update, order, nameof(update.HotelRooms), nameof(update.ExtraOptions));
+                store.ApplyItems(update.HotelRooms, order.HotelRooms ??= [], "hotel room");
+                store.ApplyItems(update.ExtraOptions, order.ExtraOptions ??= [], "extra option");
                 order.ModifiedDate = DateTime.UtcNow;
                 store.AddHistory(order, "orders.UpdateBookingOrder");
                 return Ok(store.Render(order, request));
@@ -43,7 +45,7 @@ namespace BookingApiServer
                 order.BookingId = bookingId;
                 order.CreatedDate = DateTime.UtcNow;
                 foreach (var option in order.ExtraOptions ?? [])
-                    option.Id = store.NextId("extraOption");
+                    option.Id = store.NextId("extra option");
                 store.Orders[order.Id.Value] = order;
                 store.AddHistory(order, "orders.AddBookingOrder");
                 return Ok(store.Render(order, request));

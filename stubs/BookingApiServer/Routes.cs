@@ -22,6 +22,7 @@ namespace BookingApiServer
             MapTransitions(app, store);
             MapBookings(app, store);
             MapOrders(app, store);
+            MapSegmentsAndParticipants(app, store);
         }
 
         /// <summary>Get, update, delete, list and add for a kind that stands alone.</summary>
@@ -41,7 +42,7 @@ namespace BookingApiServer
             {
                 var item = Copy<TGet>(await Body<TCreate>(request));
                 var id = store.NextId(what);
-                typeof(TGet).GetProperty("Id").SetValue(item, id);
+                SetId(item, id);
                 items[id] = item;
                 return Ok(item);
             });

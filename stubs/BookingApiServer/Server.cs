@@ -88,6 +88,10 @@ namespace BookingApiServer
         /// <summary>True when no id is asked for, or the value is one of them.</summary>
         public static bool In(long[] wanted, long? value) => wanted.Length == 0 || value.HasValue && wanted.Contains(value.Value);
 
+        public static long? IdOf(object item) => (long?)item.GetType().GetProperty("Id").GetValue(item);
+
+        public static void SetId(object item, long id) => item.GetType().GetProperty("Id").SetValue(item, id);
+
         public static T Copy<T>(object value) => JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(value));
 
         /// <summary>Copies the values that an update carries (its non-null properties) onto the stored item.</summary>

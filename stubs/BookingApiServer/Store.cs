@@ -17,6 +17,7 @@ namespace BookingApiServer
         public readonly Dictionary<long, BookingGetModel> Bookings = new();
         public readonly Dictionary<long, OrderGetModel> Orders = new();
         public readonly Dictionary<long, TransitionChangeReasonGetModel> Reasons = new();
+        public readonly Dictionary<long, ParticipantGetModel> Participants = new();
         public readonly List<OrderHistoryGetModel> History = new();
 
         /// <summary>Ids count from 1 for each kind.</summary>
@@ -63,14 +64,35 @@ namespace BookingApiServer
 
         public void RemoveOrder(long id) => Orders.Remove(id);
 
+        /// <summary>Applies an update's items to the stored ones: no id adds, an id changes, an id with delete removes.</summary>
+        public void ApplyItems<TChange, TItem>(IEnumerable<TChange> changes, ICollection<TItem> items, string kind)
+        {
+            foreach (var change in changes ?? [])
+            {
+                var id = IdOf(change);
+                if (id == null)
+                {
+                    var added = Copy<TItem>(change);
+                    SetId(added, NextId(kind));
+                    items.Add(added);
+                    continue;
+                }
+                var item = items.FirstOrDefault(item => IdOf(item) == id) ?? throw NotFound(kind, id);
+                if ((bool?)typeof(TChange).GetProperty("Delete").GetValue(change) == true)
+                    items.Remove(item);
+                else
+                    Merge(change, item, "Id", "Delete");
+            }
+        }
+
         /// <summary>A copy of the order with what the request's include flags ask for.</summary>
         public OrderGetModel Render(OrderGetModel order, HttpRequest request)
         {
             var copy = Copy<OrderGetModel>(order);
-            if (!request.Flag("includeParticipants")) copy.Participants = null;
-            if (!request.Flag("includeSegments")) copy.Segments = null;
-            if (!request.Flag("includeHotelRooms")) copy.HotelRooms = null;
-            if (!request.Flag("includeExtraOptions")) copy.ExtraOptions = null;
+            copy.Participants = request.Flag("includeParticipants") ? copy.Participants ?? [] : null;
+            copy.Segments = request.Flag("includeSegments") ? copy.Segments ?? [] : null;
+            copy.HotelRooms = request.Flag("includeHotelRooms") ? copy.HotelRooms ?? [] : null;
+            copy.ExtraOptions = request.Flag("includeExtraOptions") ? copy.ExtraOptions ?? [] : null;
             if (!request.Flag("includeFlightTaxes")) copy.FlightTaxes = null;
             if (!request.Flag("includeOrderContactInfo")) copy.OrderContactInfo = null;
             copy.History = request.Flag("includeHistory") ? History.Where(entry => entry.BookingOrderId == order.Id).ToList() : null;
