@@ -26,6 +26,8 @@ namespace BookingApiServer
                 store.Bookings.Remove(id);
                 foreach (var order in store.Orders.Values.Where(order => order.BookingId == id).ToList())
                     store.RemoveOrder(order.Id.Value);
+                foreach (var package in store.Packages.Values.Where(package => package.BookingId == id).ToList())
+                    store.Packages.Remove(package.Id.Value);
                 return Results.NoContent();
             });
             app.MapPost(bookings, async (HttpRequest request) =>

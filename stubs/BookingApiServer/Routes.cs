@@ -23,6 +23,8 @@ namespace BookingApiServer
             MapBookings(app, store);
             MapOrders(app, store);
             MapSegmentsAndParticipants(app, store);
+            MapPackages(app, store);
+            MapPoliciesAndNotes(app, store);
         }
 
         /// <summary>Get, update, delete, list and add for a kind that stands alone.</summary>

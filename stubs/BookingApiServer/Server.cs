@@ -71,7 +71,8 @@ namespace BookingApiServer
 
         public static string Text(this HttpRequest request, string name) => request.Query[name].FirstOrDefault();
 
-        public static bool Flag(this HttpRequest request, string name) => request.Query[name] == "true";
+        /// <summary>True when the query sets the flag; a null request (an item inside another) sets none.</summary>
+        public static bool Flag(this HttpRequest request, string name) => request != null && request.Query[name] == "true";
 
         public static DateTime? Date(this HttpRequest request, string name) =>
             request.Text(name) is { } text ? DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal) : null;

@@ -18,6 +18,9 @@ namespace BookingApiServer
         public readonly Dictionary<long, OrderGetModel> Orders = new();
         public readonly Dictionary<long, TransitionChangeReasonGetModel> Reasons = new();
         public readonly Dictionary<long, ParticipantGetModel> Participants = new();
+        public readonly Dictionary<long, PackageGetModel> Packages = new();
+        public readonly Dictionary<long, CancellationPolicyGetModel> Policies = new();
+        public readonly Dictionary<long, NoteGetModel> Notes = new();
         public readonly List<OrderHistoryGetModel> History = new();
 
         /// <summary>Ids count from 1 for each kind.</summary>
@@ -46,12 +49,21 @@ namespace BookingApiServer
             order.StatusTransitionId = order.StatusId = order.TransitionId = statusTransitionId;
         }
 
-        public void AddHistory(OrderGetModel order, string process, long? reasonId = null) =>
-            History.Add(new OrderHistoryGetModel
-            {
-                Id = NextId("history"), CreatedDate = DateTime.UtcNow, BookingId = order.BookingId, BookingOrderId = order.Id, PackageId = order.PackageId,
-                StatusTransitionId = order.StatusTransitionId, Process = process, TransitionChangeReason = reasonId == null ? null : Reasons[reasonId.Value],
-            });
+        public PackageGetModel FindPackage(long bookingId, long? id) =>
+            id.HasValue && Packages.TryGetValue(id.Value, out var package) && package.BookingId == bookingId ? package : throw NotFound("package", id);
+
+        public void AddHistory(OrderGetModel order, string process, long? reasonId = null) => AddHistory(new OrderHistoryGetModel
+        {
+            BookingId = order.BookingId, BookingOrderId = order.Id, PackageId = order.PackageId, StatusTransitionId = order.StatusTransitionId, Process = process,
+        }, reasonId);
+
+        public void AddHistory(OrderHistoryGetModel entry, long? reasonId = null)
+        {
+            entry.Id = NextId("history");
+            entry.CreatedDate = DateTime.UtcNow;
+            entry.TransitionChangeReason = reasonId == null ? null : Reasons[reasonId.Value];
+            History.Add(entry);
+        }
 
         /// <summary>Moves the order to status 3 with the reason, and records it.</summary>
         public void Cancel(OrderGetModel order, long? reasonId, string process)
@@ -96,6 +108,17 @@ namespace BookingApiServer
             if (!request.Flag("includeFlightTaxes")) copy.FlightTaxes = null;
             if (!request.Flag("includeOrderContactInfo")) copy.OrderContactInfo = null;
             copy.History = request.Flag("includeHistory") ? History.Where(entry => entry.BookingOrderId == order.Id).ToList() : null;
+            copy.Notes = request.Flag("includeNotes") ? Notes.Values.Where(note => note.BookingOrderId == order.Id).ToList() : null;
+            copy.CancellationPolicies = request.Flag("includeCancellationPolicies") ? Policies.Values.Where(policy => policy.BookingOrderId == order.Id).ToList() : null;
+            return copy;
+        }
+
+        public PackageGetModel Render(PackageGetModel package, HttpRequest request)
+        {
+            var copy = Copy<PackageGetModel>(package);
+            copy.Orders = request.Flag("includeOrders") ? Orders.Values.Where(order => order.PackageId == package.Id).Select(order => Render(order, null)).ToList() : null;
+            copy.History = request.Flag("includeHistory") ? History.Where(entry => entry.PackageId == package.Id).ToList() : null;
+            copy.CancellationPolicies = request.Flag("includeCancellationPolicies") ? Policies.Values.Where(policy => policy.PackageId == package.Id).ToList() : null;
             return copy;
         }
 
