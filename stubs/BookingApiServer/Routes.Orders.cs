@@ -38,17 +38,7 @@ namespace BookingApiServer
             app.MapPost(orders, async (long bookingId, HttpRequest request) =>
             {
                 Find(store.Bookings, bookingId, "booking");
-                var body = await Body<OrderCreateModel>(request);
-                var order = Copy<OrderGetModel>(body);
-                SetStatus(order, body.StatusTransitionId ?? 1);
-                order.Id = store.NextId("order");
-                order.BookingId = bookingId;
-                order.CreatedDate = DateTime.UtcNow;
-                foreach (var option in order.ExtraOptions ?? [])
-                    option.Id = store.NextId("extra option");
-                store.Orders[order.Id.Value] = order;
-                store.AddHistory(order, "orders.AddBookingOrder");
-                return Ok(store.Render(order, request));
+                return Ok(store.Render(store.AddOrder(bookingId, await Body<OrderCreateModel>(request), "orders.AddBookingOrder"), request));
             });
             app.MapPost(orders + "/{id}/cancel", async (long bookingId, long id, HttpRequest request) =>
             {

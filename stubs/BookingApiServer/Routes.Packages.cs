@@ -10,33 +10,21 @@ namespace BookingApiServer
         private static void MapPackages(WebApplication app, Store store)
         {
             const string packages = V + "/bookings/{bookingId}/packages";
-            // orderIds join the booking's orders to the package; the orders it held before are let go.
-            void JoinOrders(PackageGetModel package, ICollection<long> orderIds)
-            {
-                var joined = orderIds.Select(id => store.FindOrder(package.BookingId.Value, id)).ToList();
-                foreach (var order in store.Orders.Values.Where(order => order.PackageId == package.Id))
-                    order.PackageId = null;
-                foreach (var order in joined)
-                    order.PackageId = package.Id;
-            }
-            void AddHistory(PackageGetModel package, string process, long? reasonId = null) =>
-                store.AddHistory(new OrderHistoryGetModel { BookingId = package.BookingId, PackageId = package.Id, Process = process }, reasonId);
-
             app.MapGet(packages + "/{id}", (long bookingId, long id, HttpRequest request) => Ok(store.Render(store.FindPackage(bookingId, id), request)));
             app.MapPut(packages + "/{id}", async (long bookingId, long id, HttpRequest request) =>
             {
                 var package = store.FindPackage(bookingId, id);
                 var update = await Body<PackageUpdateModel>(request);
-                JoinOrders(package, update.OrderIds ?? package.OrderIds);
+                store.JoinOrders(package, update.OrderIds ?? package.OrderIds);
                 Merge(update, package);
                 package.ModifiedDate = DateTime.UtcNow;
-                AddHistory(package, "packages.UpdatePackage");
+                store.AddHistory(package, "packages.UpdatePackage");
                 return Ok(store.Render(package, request));
             });
             app.MapDelete(packages + "/{id}", (long bookingId, long id) =>
             {
                 var package = store.FindPackage(bookingId, id);
-                JoinOrders(package, []);
+                store.JoinOrders(package, []);
                 store.Packages.Remove(id);
                 return Results.NoContent();
             });
@@ -48,15 +36,7 @@ namespace BookingApiServer
             app.MapPost(packages, async (long bookingId, HttpRequest request) =>
             {
                 Find(store.Bookings, bookingId, "booking");
-                var package = Copy<PackageGetModel>(await Body<PackageCreateModel>(request));
-                package.OrderIds ??= [];
-                package.BookingId = bookingId;
-                package.Id = store.NextId("package");
-                JoinOrders(package, package.OrderIds);
-                package.CreatedDate = DateTime.UtcNow;
-                store.Packages[package.Id.Value] = package;
-                AddHistory(package, "packages.AddPackage");
-                return Ok(store.Render(package, request));
+                return Ok(store.Render(store.AddPackage(bookingId, await Body<PackageCreateModel>(request), "packages.AddPackage"), request));
             });
             app.MapPost(packages + "/{id}/cancel", async (long bookingId, long id, HttpRequest request) =>
             {
@@ -64,7 +44,7 @@ namespace BookingApiServer
                 var reasonId = store.CheckReason((await Body<PackageCancelModel>(request, optional: true))?.CancellationReasonId);
                 foreach (var order in store.Orders.Values.Where(order => order.PackageId == id))
                     store.Cancel(order, reasonId, "packages.CancelPackage");
-                AddHistory(package, "packages.CancelPackage", reasonId);
+                store.AddHistory(package, "packages.CancelPackage", reasonId);
                 return Ok(store.Render(package, request));
             });
         }

@@ -28,7 +28,7 @@ namespace BookingApiServer
         }
 
         /// <summary>Get, update, delete, list and add for a kind that stands alone.</summary>
-        private static void MapItems<TCreate, TUpdate, TGet>(WebApplication app, string route, string what, Store store, Dictionary<long, TGet> items, Func<HttpRequest, TGet, bool> filter)
+        private static void MapItems<TCreate, TUpdate, TGet>(WebApplication app, string route, string what, Store store, IDictionary<long, TGet> items, Func<HttpRequest, TGet, bool> filter)
             where TCreate : class where TUpdate : class
         {
             app.MapGet(route + "/{id}", (long id) => Ok(Find(items, id, what)));
