@@ -72,7 +72,7 @@ namespace BookingApiServer
                 Find(store.Bookings, id, what);
                 store.Bookings.Remove(id);
                 foreach (var order in store.Orders.Values.Where(order => order.BookingId == id).ToList())
-                    store.RemoveOrder(order.Id.Value);
+                    store.Orders.Remove(order.Id.Value);
                 foreach (var package in store.Packages.Values.Where(package => package.BookingId == id).ToList())
                     store.Packages.Remove(package.Id.Value);
                 return Results.NoContent();

@@ -27,7 +27,7 @@ namespace BookingApiServer
             });
             app.MapDelete(orders + "/{id}", (long bookingId, long id) =>
             {
-                store.RemoveOrder(store.FindOrder(bookingId, id).Id.Value);
+                store.Orders.Remove(store.FindOrder(bookingId, id).Id.Value);
                 return Results.NoContent();
             });
             app.MapGet(orders, (long bookingId, HttpRequest request) =>

@@ -77,8 +77,6 @@ namespace BookingApiServer
             AddHistory(order, process, reasonId);
         }
 
-        public void RemoveOrder(long id) => Orders.Remove(id);
-
         /// <summary>Adds an order to an existing booking; it starts at status transition 1 unless it names another.</summary>
         public OrderGetModel AddOrder(long bookingId, OrderCreateModel body, string process)
         {
@@ -175,9 +173,10 @@ namespace BookingApiServer
         {
             var copy = Copy<BookingGetModel>(booking);
             var orders = Orders.Values.Where(order => order.BookingId == booking.Id).ToList();
+            var packages = Packages.Values.Where(package => package.BookingId == booking.Id).ToList();
             var joins = orders.SelectMany(order => order.Participants ?? []).ToList();
-            copy.IsPackage = Packages.Values.Any(package => package.BookingId == booking.Id);
-            copy.Packages = request.Flag("includePackages") ? Packages.Values.Where(package => package.BookingId == booking.Id).Select(package => Render(package, null)).ToList() : null;
+            copy.IsPackage = packages.Count > 0;
+            copy.Packages = request.Flag("includePackages") ? packages.Select(package => Render(package, null)).ToList() : null;
             copy.Orders = request.Flag("includeOrders")
                 ? orders.Where(keepOrder ?? (_ => true)).Select(order => Render(order, name => name is "includeSegments" or "includeExtraOptions" && request.Flag(name))).ToList()
                 : null;
