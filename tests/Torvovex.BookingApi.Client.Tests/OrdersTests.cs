@@ -45,19 +45,32 @@ namespace Torvovex.BookingApi.Client.Tests
             Assert.Empty((await orders.GetBookingOrdersAsync(bookingId)).Data);
         }
 
-        [Fact]
-        public async Task Orders_search_V2_and_V1_find_orders_by_their_fields()
+        private static async Task<(long BookingId, long HotelId)> AddFlightAndHotelAsync(StandIn server)
         {
-            await using var server = await StandIn.StartAsync();
             var bookingId = await server.AddBookingAsync();
             var orders = server.Client<V2.OrdersClientV2>();
             await orders.AddBookingOrderAsync(bookingId, new V2.OrderCreateModel { TypeId = 1, SupplierCode = "TAP" });
-            var hotel = (await orders.AddBookingOrderAsync(bookingId, new V2.OrderCreateModel { TypeId = 2, SupplierCode = "HBD" })).Data;
+            return (bookingId, (await orders.AddBookingOrderAsync(bookingId, new V2.OrderCreateModel { TypeId = 2, SupplierCode = "HBD" })).Data.Id.Value);
+        }
 
-            var v2 = (await server.Client<V2.OrdersSearchClientV2>().GetOrdersAsync(supplierCode: "hbd")).Data;
-            Assert.Equal((1, hotel.Id), (v2.TotalCount.Value, Assert.Single(v2.Orders).Id));
-            var v1 = (await server.Client<V1.OrdersSearchClientV1>().GetOrdersAsync(typeIds: [2], bookingIds: [bookingId])).Data;
-            Assert.Equal(hotel.Id, Assert.Single(v1.Orders).Id);
+        [Fact]
+        public async Task Orders_search_V2_finds_orders_by_their_fields()
+        {
+            await using var server = await StandIn.StartAsync();
+            var (_, hotelId) = await AddFlightAndHotelAsync(server);
+
+            var found = (await server.Client<V2.OrdersSearchClientV2>().GetOrdersAsync(supplierCode: "hbd")).Data;
+            Assert.Equal((1, hotelId), (found.TotalCount.Value, Assert.Single(found.Orders).Id.Value));
+        }
+
+        [Fact]
+        public async Task Orders_search_V1_finds_orders_by_their_fields()
+        {
+            await using var server = await StandIn.StartAsync();
+            var (bookingId, hotelId) = await AddFlightAndHotelAsync(server);
+
+            var found = (await server.Client<V1.OrdersSearchClientV1>().GetOrdersAsync(typeIds: [2], bookingIds: [bookingId])).Data;
+            Assert.Equal((1, hotelId), (found.TotalCount.Value, Assert.Single(found.Orders).Id.Value));
         }
 
         [Fact]
