@@ -24,7 +24,7 @@ namespace BookingApiServer
 
         private static bool Matches(Store store, BookingGetModel booking, HttpRequest request)
         {
-            var orders = store.Orders.Values.Where(order => order.BookingId == booking.Id).ToList();
+            var orders = store.OrdersOf(booking.Id);
             var leads = orders.SelectMany(order => order.Participants ?? []).Where(join => join.IsLead == true).Select(join => $"{join.Participant.FirstName} {join.Participant.LastName}");
             var labels = (booking.LabelIds ?? []).Where(store.Labels.ContainsKey).Select(id => store.Labels[id].Text);
             return In(request.Longs("brandId"), booking.BrandId) && In(request.Longs("staffMemberId"), booking.StaffMemberId) && In(request.Longs("ids"), booking.Id)
@@ -71,7 +71,7 @@ namespace BookingApiServer
             {
                 Find(store.Bookings, id, what);
                 store.Bookings.Remove(id);
-                foreach (var order in store.Orders.Values.Where(order => order.BookingId == id).ToList())
+                foreach (var order in store.OrdersOf(id))
                     store.Orders.Remove(order.Id.Value);
                 foreach (var package in store.Packages.Values.Where(package => package.BookingId == id).ToList())
                     store.Packages.Remove(package.Id.Value);
@@ -111,7 +111,7 @@ namespace BookingApiServer
             app.MapPost(bookings + "/{id}/convertToPackage", async (long id, HttpRequest request) =>
             {
                 var booking = Find(store.Bookings, id, what);
-                var orderIds = store.Orders.Values.Where(order => order.BookingId == id).Select(order => order.Id.Value).ToList();
+                var orderIds = store.OrdersOf(id).Select(order => order.Id.Value).ToList();
                 var name = (await Body<BookingToPackageConvertModel>(request, optional: true))?.Name;
                 store.AddPackage(id, new PackageCreateModel { Name = name, OrderIds = orderIds }, "bookings.ConvertBookingToPackage");
                 return Ok(store.Render(booking, request));
@@ -120,7 +120,7 @@ namespace BookingApiServer
             {
                 var booking = Find(store.Bookings, id, what);
                 var reasonId = store.CheckReason((await Body<BookingCancelModel>(request, optional: true))?.CancellationReasonId);
-                foreach (var order in store.Orders.Values.Where(order => order.BookingId == id))
+                foreach (var order in store.OrdersOf(id))
                     store.Cancel(order, reasonId, "bookings.CancelBooking");
                 return Ok(store.Render(booking, request));
             });

@@ -33,7 +33,7 @@ namespace BookingApiServer
             app.MapGet(orders, (long bookingId, HttpRequest request) =>
             {
                 Find(store.Bookings, bookingId, "booking");
-                return Ok(store.Orders.Values.Where(order => order.BookingId == bookingId).Select(order => store.Render(order, request)).ToList());
+                return Ok(store.OrdersOf(bookingId).Select(order => store.Render(order, request)).ToList());
             });
             app.MapPost(orders, async (long bookingId, HttpRequest request) =>
             {

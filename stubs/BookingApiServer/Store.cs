@@ -49,6 +49,9 @@ namespace BookingApiServer
             order.StatusTransitionId = order.StatusId = order.TransitionId = statusTransitionId;
         }
 
+        /// <summary>The booking's orders, in the order of their ids.</summary>
+        public List<OrderGetModel> OrdersOf(long? bookingId) => Orders.Values.Where(order => order.BookingId == bookingId).ToList();
+
         public PackageGetModel FindPackage(long bookingId, long? id) =>
             id.HasValue && Packages.TryGetValue(id.Value, out var package) && package.BookingId == bookingId ? package : throw NotFound("package", id);
 
@@ -172,7 +175,7 @@ namespace BookingApiServer
         public BookingGetModel Render(BookingGetModel booking, HttpRequest request, Func<OrderGetModel, bool> keepOrder = null)
         {
             var copy = Copy<BookingGetModel>(booking);
-            var orders = Orders.Values.Where(order => order.BookingId == booking.Id).ToList();
+            var orders = OrdersOf(booking.Id);
             var packages = Packages.Values.Where(package => package.BookingId == booking.Id).ToList();
             var joins = orders.SelectMany(order => order.Participants ?? []).ToList();
             copy.IsPackage = packages.Count > 0;
