@@ -77,7 +77,9 @@ namespace BookingApiServer
         public static DateTime? Date(this HttpRequest request, string name) =>
             request.Text(name) is { } text ? DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal) : null;
 
-        public static bool InRange(DateTime? value, DateTime? from, DateTime? to) => (from == null || value >= from) && (to == null || value <= to);
+        /// <summary>Compares in UTC, as Date reads a query: a body date with an offset is read as local time, one without as UTC.</summary>
+        public static bool InRange(DateTime? value, DateTime? from, DateTime? to) =>
+            (value?.Kind == DateTimeKind.Local ? value?.ToUniversalTime() : value) is var utc && (from == null || utc >= from) && (to == null || utc <= to);
 
         /// <summary>True when no text is asked for, or the value is one of them (case aside).</summary>
         public static bool Is(StringValues wanted, string value) => wanted.Count == 0 || wanted.Contains(value, StringComparer.OrdinalIgnoreCase);
